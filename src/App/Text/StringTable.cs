@@ -1,5 +1,11 @@
+using System.Text;
+
 namespace App.Text {
     internal sealed partial class StringTable {
+        // The text of the table is not part of these sources, so the block is blank. Its length
+        // is the end of the furthest range the accessors read (DecodeText317964x92: 317964 + 92).
+        static readonly Encoding textEncoding = Encoding.Unicode;
+        static readonly byte[] encodedBytes = new byte[318056];
         /// <summary>
         /// Each method decodes one entry of the table. The first number in the name is the byte
         /// offset into encodedBytes and the second is the byte count, and both are passed to
