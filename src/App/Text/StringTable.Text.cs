@@ -1096,7 +1096,7 @@ namespace App.Text
 
 		internal static string Text207()
 		{
-			// This range, 173172 plus 60, ends at 173232, just after Text243's end at 173102.
+			// This range, 173172 plus 60, starts 70 bytes after Text243's end at 173102.
 			return  StringTable.textEncoding.GetString(StringTable.encodedBytes, 173172, 60);
 		}
 
@@ -1107,7 +1107,7 @@ namespace App.Text
 
 		internal static string Text209()
 		{
-			// This range, 257304 plus 56... correction: 257304 plus 54, ends at 257358. It starts
+			// This range, 257304 plus 54, ends at 257358. It starts
 			// exactly where Text326's range (257248 plus 56) ends, so the two ranges are adjacent.
 			return  StringTable.textEncoding.GetString(StringTable.encodedBytes, 257304, 54);
 		}
